@@ -1,0 +1,17 @@
+using UnityEngine;
+
+/// <summary>
+/// Opens the confirmation panel.
+/// </summary>
+public class klikakti : MonoBehaviour {
+
+	public GameObject tabkonfirm;
+	// Use this for initialization
+	void Start () {
+		
+	}
+	
+	public void KLIKU(){
+		tabkonfirm.SetActive(true);
+	}
+}
