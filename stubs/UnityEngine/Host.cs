@@ -96,6 +96,8 @@ namespace UnityEngine
 			Time.deltaTime = 0;
 			sceneToLoad = null;
 			Advertisement.initialised = false;
+			Application.loadedLevel = 0;
+			Application.loadedLevelName = "";
 		}
 
 		static bool Runs(MonoBehaviour b)
