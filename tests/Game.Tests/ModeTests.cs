@@ -109,6 +109,7 @@ public class ModeTests : SceneTest
 		survivalMode.timer = 5;
 		Host.Frame();
 		survivalMode.killbos = 1;
+		survivalMode.killenemy = 3;
 		Seconds(2);
 		Assert.True(bossOnly.menang.activeSelf);
 		Assert.True(killOnly.menang.activeSelf);
