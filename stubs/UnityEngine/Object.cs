@@ -1,6 +1,5 @@
 // Stand-in for the Unity engine (not Unity's code): the base of every engine object, with the
 // object-level statics that the scripts call (Instantiate, Destroy, DestroyObject, DontDestroyOnLoad).
-using System;
 
 namespace UnityEngine
 {
