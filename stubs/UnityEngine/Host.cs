@@ -202,17 +202,6 @@ namespace UnityEngine
 				{
 					DestroyNow(go);
 				}
-				else if (obj is Component c && !c.destroyed)
-				{
-					c.destroyed = true;
-					c.gameObject.components.Remove(c);
-					if (c is MonoBehaviour b)
-					{
-						Disable(b);
-						Call(b, "OnDestroy", null);
-						behaviours.Remove(b);
-					}
-				}
 			}
 			if (sceneToLoad != null)
 			{
