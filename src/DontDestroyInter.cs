@@ -15,27 +15,28 @@ public class DontDestroyInter : MonoBehaviour
     public int berapa;
     public static bool bisa;
     bool keduax;
-    private bool created = false;
+    private static GameObject created;
 
     void Start()
     {
         Advertisement.Initialize("YOUR_UNITY_ADS_GAME_ID", true);
+        // The first copy is kept across scene loads; a copy made while it lives destroys itself
+        // before it touches the timers.
+        if (created == null)
+        {
+            DontDestroyOnLoad(this.gameObject);
+            created = this.gameObject;
+        }
+        else
+        {
+            Destroy(this.gameObject);
+            return;
+        }
         waktubuatmuncul = 0;
         bisa = true;
         keduax = false;
         saveannya = 0;
         waktuisistamina = 599;
-        // created is a per-instance field starting false, so every instance takes this branch and
-        // is kept.
-        if (!created)
-        {
-            DontDestroyOnLoad(this.gameObject);
-            created = true;
-        }
-        else
-        {
-            Destroy(this.gameObject);
-        }
 
         nilai = 1;
         // Saved values override the defaults above; a first run gets nilai 1 and a 599-second

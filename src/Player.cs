@@ -233,19 +233,19 @@ public class Player : MonoBehaviour {
 			}
 			if(animator.GetBool("attack2"))
 			{
-				animator.ResetTrigger ("attack1");
+				animator.ResetTrigger ("attack2");
 			}
 			if(animator.GetBool("attack3"))
 			{
-				animator.ResetTrigger ("attack1");
+				animator.ResetTrigger ("attack3");
 			}
 			if(animator.GetBool("attack4"))
 			{
-				animator.ResetTrigger ("attack1");
+				animator.ResetTrigger ("attack4");
 			}
 			if(animator.GetBool("attack5"))
 			{
-				animator.ResetTrigger ("attack1");
+				animator.ResetTrigger ("attack5");
 			}
 			
 		}

@@ -339,8 +339,7 @@ public void SILVERCHEST()
 		    Gold.gold = Gold.gold + 5000;
 		    gold1.SetActive(true);
 		}
-		// randoms equal to 29 matches no range here and gives no prize.
-		if (randoms >= 30 && randoms <= 33) {
+		if (randoms >= 29 && randoms <= 33) {
 		    Gold.gold = Gold.gold + 10000;
 		   gold2.SetActive(true);
 		}
@@ -398,8 +397,7 @@ public void SILVERCHEST()
 		    Gold.gold = Gold.gold + 5000;
 		    gold1.SetActive(true);
 		}
-		// randoms equal to 29 matches no range here and gives no prize.
-		if (randoms >= 30 && randoms <= 33) {
+		if (randoms >= 29 && randoms <= 33) {
 		    Gold.gold = Gold.gold + 10000;
 		   gold2.SetActive(true);
 		}

@@ -6,8 +6,8 @@ using UnityEngine;
 public class resetanim : MonoBehaviour
 {
     private Animator anim;
-    // Start is called before the first frame update
-    void Start()
+    // Awake comes before the first OnEnable, so the Animator is there when it fires.
+    void Awake()
     {
         anim = GetComponent<Animator>();
     }

@@ -195,8 +195,7 @@ public class survivalMode : MonoBehaviour {
 				}
 				if (seconds >= 10) 
 				{
-					// With 10 or more minutes the leading "0" is dropped, e.g. 754 shows "12:34";
-					// in the seconds-below-10 branch below it is always added.
+					// With 10 or more minutes the leading "0" is dropped, e.g. 754 shows "12:34".
 					if (minutes >= 10) {
 						txt.text = "" + minutes + ":" + seconds + "    " + killenemy + "/" + bunuhberapa;
 					}
@@ -206,7 +205,7 @@ public class survivalMode : MonoBehaviour {
 				}
 				if (seconds < 10) 
 				{
-					txt.text = "0" + minutes + ":0" + seconds + "    " + killenemy + "/" + bunuhberapa;
+					txt.text = (minutes >= 10 ? "" : "0") + minutes + ":0" + seconds + "    " + killenemy + "/" + bunuhberapa;
 				}
 			}
 
@@ -246,7 +245,7 @@ public class survivalMode : MonoBehaviour {
 				}
 				if (seconds < 10) 
 				{
-					txt.text = "0" + minutes + ":0" + seconds + "    "  + killbos + "/" + bunuhberapabos;
+					txt.text = (minutes >= 10 ? "" : "0") + minutes + ":0" + seconds + "    "  + killbos + "/" + bunuhberapabos;
 				}
 			}
 

@@ -67,37 +67,37 @@ public class upgradestatus : MonoBehaviour {
 	
 			}
 		} 
-		// Same mapping as the weapon block, read from durasirage.RAGEING.
+		// Same mapping as the weapon block, read from statusPLAYER.RAGEINGX, which the shop sets.
 		if (RAGE) {
-			if (durasirage.RAGEING <= 1) {
+			if (statusPLAYER.RAGEINGX <= 1) {
 				level1.SetActive (true);
 	
 			}else {
 				level1.SetActive (false);
 	
 			}
-			if (durasirage.RAGEING == 2) {
+			if (statusPLAYER.RAGEINGX == 2) {
 				level2.SetActive (true);
 	
 			}else {
 				level2.SetActive (false);
 	
 			}
-			if (durasirage.RAGEING == 3) {
+			if (statusPLAYER.RAGEINGX == 3) {
 				level3.SetActive (true);
 	
 			}else {
 				level3.SetActive (false);
 	
 			}
-			if (durasirage.RAGEING == 4) {
+			if (statusPLAYER.RAGEINGX == 4) {
 				level4.SetActive (true);
 	
 			}else {
 				level4.SetActive (false);
 	
 			}
-			if (durasirage.RAGEING >= 5) {
+			if (statusPLAYER.RAGEINGX >= 5) {
 				level5.SetActive (true);
 	
 			}else {

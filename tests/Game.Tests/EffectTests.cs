@@ -88,6 +88,8 @@ public class EffectTests : SceneTest
 		RANDOMKOMPENEN place = Add<RANDOMKOMPENEN>();
 		place.transform.position = new Vector3(500, 7, 3);
 		Host.Frame();
+		Assert.True(anim.GetBool("back"));
+		anim.ResetTrigger("back");
 		keeper.transform.rotation = Quaternion.Euler(0, 180, 0);
 		Host.Frame();
 		Assert.Equal(Quaternion.Euler(0, 0, 30).z, keeper.transform.rotation.z);

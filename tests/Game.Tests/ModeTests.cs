@@ -96,6 +96,9 @@ public class ModeTests : SceneTest
 		// Both timed goals tick the one shared timer.
 		Assert.Equal("12:32    1/3", Label(timedKill));
 		Assert.Equal("12:32    0/1", Label(timedBoss));
+		survivalMode.timer = 605;
+		Host.Frame();
+		Assert.Equal(("10:05    1/3", "10:05    0/1"), (Label(timedKill), Label(timedBoss)));
 		Assert.False(survivalMode.udahmenang);
 		survivalMode.totalenemy = 0;
 		Host.Frame();

@@ -50,6 +50,12 @@ public class PlayerTests : SceneTest
 		Host.Frame();
 		Assert.True(Trigger(hero, "attack3"));
 		Assert.True(SkillCooldown.dua && skillnocooldown.dua);
+		pad.Attack5();
+		Host.Frame();
+		hero.mulainol = true;
+		Host.Frame();
+		Assert.False(Trigger(hero, "attack5"));
+		hero.mulainol = false;
 
 		durasirage.durasistatic = 0.96f;
 		pad.RAGE();

@@ -20,7 +20,9 @@ public class TimerTests : SceneTest
 		Assert.True(clock.gameObject == null);
 		Assert.Equal(2, DontDestroyInter.waktuisistamina);
 		Assert.Equal(0, DontDestroyInter.nilai);
+		DontDestroyInter copy = Add<DontDestroyInter>();
 		Seconds(1);
+		Assert.True(copy.gameObject == null);
 		Assert.Equal(1, DontDestroyInter.waktuisistamina);
 		Seconds(1);
 		Assert.Equal((1, 599), (DontDestroyInter.nilai, DontDestroyInter.waktuisistamina));

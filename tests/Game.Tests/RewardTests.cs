@@ -86,6 +86,10 @@ public class RewardTests : SceneTest
 		UnityIklan.randoms = 36;
 		rewards.REWARDCHEST();
 		Assert.Equal(205000, Gold.gold);
+		UnityIklan.randoms = 29;
+		rewards.SILVERCHEST();
+		rewards.BRONZECHEST();
+		Assert.Equal(225000, Gold.gold);
 	}
 
 	[Fact]

@@ -43,6 +43,18 @@ public class ShopRuleTests : SceneTest
 		return button;
 	}
 
+	// The level markers, level 1 lit.
+	static upgradestatus Marker()
+	{
+		upgradestatus marker = Add<upgradestatus>();
+		marker.level1 = Panel(true);
+		marker.level2 = Panel();
+		marker.level3 = Panel();
+		marker.level4 = Panel();
+		marker.level5 = Panel();
+		return marker;
+	}
+
 	[Fact]
 	public void GoldShortChangesNothingLevelsAreSetAndBundlesAddOneAndTen()
 	{
@@ -64,6 +76,13 @@ public class ShopRuleTests : SceneTest
 		statusPLAYER.skill1 = 4;
 		levels.BUY3();
 		Assert.Equal((3, 3, 800), (statusPLAYER.skill1, statusPLAYER.RAGEINGX, Gold.gold));
+		// No rage meter in the menu: its copy of the level is stale.
+		durasirage.RAGEING = 0;
+		upgradestatus marker = Marker();
+		marker.RAGE = true;
+		Host.Frame();
+		Assert.True(marker.level3.activeSelf);
+		Assert.False(marker.level1.activeSelf);
 
 		Buying character = Button(100);
 		character.CHARA16 = true;
@@ -88,13 +107,8 @@ public class ShopRuleTests : SceneTest
 		swords.pedangC = Panel();
 		swords.pedangD = Panel();
 		swords.pedangE = Panel();
-		upgradestatus marker = Add<upgradestatus>();
+		upgradestatus marker = Marker();
 		marker.PEDANG = true;
-		marker.level1 = Panel(true);
-		marker.level2 = Panel();
-		marker.level3 = Panel();
-		marker.level4 = Panel();
-		marker.level5 = Panel();
 		konfirmUpgrade confirm = Add<konfirmUpgrade>();
 		confirm.hargajual = 300;
 		confirm.nambah = 1;
