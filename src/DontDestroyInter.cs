@@ -55,8 +55,8 @@ public class DontDestroyInter : MonoBehaviour
         PlayerPrefs.SetInt("waktuisistamina", waktuisistamina);
         PlayerPrefs.SetInt("saveannya", saveannya);
         berapa = waktubuatmuncul;
-        // Coroutines are started by name every frame while the condition holds, so several can be
-        // pending at once and each subtracts or adds one when it finishes.
+        // Coroutines are started by name every frame while the condition holds; the first to
+        // finish stops every pending copy by name, so each counter moves once per wait.
         if (nilai <= 0)
         {
             StartCoroutine("mengurang");

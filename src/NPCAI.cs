@@ -155,7 +155,12 @@ public class NPCAI : MonoBehaviour {
 		}else{
 			anim.speed = 1f;
 		}
-		if(pendetek){
+		// No enemy was up at the first lookup: keep looking.
+		if(bisacarimusuh && wayPointenemy == null)
+		{
+			wayPointenemy = GameObject.FindWithTag ("musuh");
+		}
+		if(pendetek && wayPointenemy != null){
 			
 			
 			// Beyond 5.1 units it walks toward the target. Inside that, it attacks only between 2
@@ -166,9 +171,10 @@ public class NPCAI : MonoBehaviour {
 				StartCoroutine ("jalancan");
 				StopCoroutine ("waitattack");
 				bisaattackpertama = 1;
+				// With no enemy left the last target is kept, until one is found again.
 				if(bisacarimusuh)
 				{
-					wayPointenemy = GameObject.FindWithTag ("musuh");
+					wayPointenemy = GameObject.FindWithTag ("musuh") ?? wayPointenemy;
 				}
 				// Facing is frozen while bisakk is false, so a lunge keeps its direction until
 				// bisakktrue runs.
@@ -219,7 +225,7 @@ public class NPCAI : MonoBehaviour {
 				}else{
 					if(bisacarimusuh)
 					{
-						wayPointenemy = GameObject.FindWithTag("musuh");
+						wayPointenemy = GameObject.FindWithTag("musuh") ?? wayPointenemy;
 					}
 				}
 			}

@@ -418,6 +418,7 @@ public class Player : MonoBehaviour {
 		}
 		if(col.gameObject.tag =="EnemyRB3"){	
 			Darah.darah -= 0.03f;
+			merah = 0f;
 			efekbos.SetActive(true);
 			
 		}

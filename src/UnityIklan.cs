@@ -550,9 +550,8 @@ public void SILVERCHEST()
 		    CHARA7.SetActive(true);
 		}
 		
-		// Adds a fresh roll instead of replacing it, for example 25 plus 30 gives 55; Update wraps
-		// anything above 40 back to 1.
-		randoms = randoms + Random.Range(1, 40);
+		// A fresh roll for the next chest.
+		randoms = Random.Range(1, 40);
 			
 	
 	}
@@ -623,8 +622,7 @@ public void SILVERCHEST()
 		
 		nilairandom = randoms;
 		
-		// Keeps randoms in the 1 to 40 range that the reward tables test, after UNGUCHEST adds to
-		// it.
+		// Keeps randoms in the 1 to 40 range that the reward tables test.
 		if (randoms > 40) {
 			
 			randoms = 1;

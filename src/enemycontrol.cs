@@ -82,8 +82,8 @@ public class enemycontrol : MonoBehaviour {
 
     }
 	/// <summary>
-	/// The player is looked up after a short delay; until then wayPoint is null and the distance
-	/// check in Update would throw if pendetek is true.
+	/// The player is looked up after a short delay; until then wayPoint is null and Update skips
+	/// the distance check.
 	/// </summary>
 	IEnumerator mulaifollow(){
 		yield return new WaitForSeconds(0.1f);
@@ -213,11 +213,13 @@ public class enemycontrol : MonoBehaviour {
 			curHealth=0;
 		}
 
-        // kena counts down one per frame; while positive the enemy neither walks nor chases.
+        // kena counts down one per frame, and is held while dead; while positive the enemy neither
+        // walks nor chases.
         if (kena > 0)
         {
 
-            kena -=1;
+            if (!mati)
+                kena -=1;
             bisajalan = false;
             pendetek = false;
 
@@ -283,7 +285,7 @@ public class enemycontrol : MonoBehaviour {
 			anim.SetBool("run",false);
 		}
 		
-		if(pendetek){
+		if(pendetek && wayPoint != null){
 			
 			// Out of range it walks again and drops the pending attack; in range it attacks once
 			// at once, then waitattack repeats attacks.
@@ -325,6 +327,7 @@ public class enemycontrol : MonoBehaviour {
     /// animation plays. Moving to y 100 hides the body before the object is deactivated.
     /// </summary>
     IEnumerator matiZZ() {
+        StopCoroutine("waitattack");
         kena = 1;
         yield return new WaitForSeconds(2f);
         transform.position = new Vector3(0, 100, 0);

@@ -59,11 +59,11 @@ public class klikloadlevel : MonoBehaviour {
         // that day. No year is included, so the same date next year is blocked too.
         if (hariini == System.DateTime.Now.Day)
         {
-            if (!PlayerPrefs.HasKey("30" + System.DateTime.Now.Day + System.DateTime.Now.Month))
+            if (!PlayerPrefs.HasKey("30" + System.DateTime.Now.Day + "-" + System.DateTime.Now.Month))
             {
                 DAILYREWARD.SetActive(true);
                 savesss = "30" + System.DateTime.Now;
-                PlayerPrefs.SetString("30" + System.DateTime.Now.Day + System.DateTime.Now.Month, "1");
+                PlayerPrefs.SetString("30" + System.DateTime.Now.Day + "-" + System.DateTime.Now.Month, "1");
                 
 
             }

@@ -109,11 +109,11 @@ public class survivalMode : MonoBehaviour {
 				}
 				if (seconds >= 10) 
 				{
-					txt.text = "0" + minutes + ":" + seconds;
+					txt.text = (minutes >= 10 ? "" : "0") + minutes + ":" + seconds;
 				}
 				if (seconds < 10) 
 				{
-					txt.text = "0" + minutes + ":0" + seconds;
+					txt.text = (minutes >= 10 ? "" : "0") + minutes + ":0" + seconds;
 				}
 
 				if (bisamenang)

@@ -30,6 +30,7 @@ public class EnemyTests : SceneTest
 	[Fact]
 	public void EnemyWalksTurnsAttacksInRangeAndDiesOnce()
 	{
+		Random.InitState(5);
 		GameObject player = Panel(true);
 		player.tag = "Player";
 		enemycontrol enemy = Enemy(3);
@@ -58,12 +59,20 @@ public class EnemyTests : SceneTest
 		Host.Frame(3);
 		Assert.True(anim.GetBool("dead"));
 		Assert.Equal((1, 1, 4, 0), (survivalMode.killenemy, Gold.sementotalkill, statusPLAYER.nilaimusuh, survivalMode.killbos));
+		anim.ResetTrigger("attack2");
+		player.transform.position += new Vector3(30, 0, 0);
+		Host.Frame();
+		player.transform.position -= new Vector3(30, 0, 0);
+		Host.Frame();
+		Assert.False(anim.GetBool("attack2"));
 		Seconds(2);
 		Assert.Equal(100, enemy.transform.position.y);
 		Assert.True(enemy.gameObject.activeSelf);
 		Seconds(2);
 		Assert.False(enemy.gameObject.activeSelf);
+		Assert.False(anim.GetBool("attack2") || enemy.bisajalan);
 		Assert.Equal(1, survivalMode.killenemy);
+		Assert.Empty(Host.Log);
 	}
 
 	[Fact]
@@ -158,6 +167,14 @@ public class EnemyTests : SceneTest
 
 public class AllyTests : SceneTest
 {
+	static NPCAI Ally()
+	{
+		NPCAI ally = Add<NPCAI>();
+		ally.gameObject.AddComponent<Animator>();
+		ally.gameObject.AddComponent<Rigidbody2D>();
+		return ally;
+	}
+
 	[Fact]
 	public void AllyStaysByItsSlotWalksToAnEnemyAttacksAndJumps()
 	{
@@ -165,19 +182,12 @@ public class AllyTests : SceneTest
 		GameObject enemy = Panel(true);
 		enemy.tag = "musuh";
 		enemy.transform.position = new Vector3(20, 0, 0);
-		NPCAI[] allies = new NPCAI[2];
-		for (int i = 0; i < 2; i++)
-		{
-			allies[i] = Add<NPCAI>();
-			allies[i].gameObject.AddComponent<Animator>();
-			allies[i].gameObject.AddComponent<Rigidbody2D>();
-		}
-		allies[0].npcA = true;
-		allies[1].npcB = true;
-		NPCAI ally = allies[0];
+		NPCAI ally = Ally(), second = Ally();
+		ally.npcA = true;
+		second.npcB = true;
 		Animator anim = ally.GetComponent<Animator>();
 		Host.Frame();
-		Assert.True(allies[1].gameObject == null);
+		Assert.True(second.gameObject == null);
 		Assert.False(ally.gameObject == null);
 
 		Seconds(2.5f);
@@ -194,5 +204,16 @@ public class AllyTests : SceneTest
 		ground.tag = "Tanah";
 		ally.gameObject.SendMessage("OnCollisionEnter2D", new Collision2D(ground));
 		Assert.False(anim.GetBool("jump"));
+
+		enemy.transform.position = new Vector3(-20, 0, 0);
+		enemy.SetActive(false);
+		Seconds(2);
+		Assert.Equal(-1, (ally.transform.rotation * Vector3.right).x, 3);
+		NPCAI late = Ally();
+		Seconds(2);
+		enemy.SetActive(true);
+		Seconds(1);
+		Assert.Equal(-1, (late.transform.rotation * Vector3.right).x, 3);
+		Assert.Empty(Host.Log);
 	}
 }

@@ -77,11 +77,11 @@ public class RewardTests : SceneTest
 		Assert.Equal((105000, 0), (Gold.gold, Gold.winchestgoldkill));
 
 		Gold.winchestungu = 33;
-		UnityIklan.randoms = 11;
-		statusPLAYER.chara2 = 0;
+		UnityIklan.randoms = 40;
+		statusPLAYER.chara7 = 0;
 		rewards.UNGUCHEST();
-		Assert.Equal((2, 0), (statusPLAYER.chara2, Gold.winchestungu));
-		Assert.True(UnityIklan.randoms > 11);
+		Assert.Equal((7, 0), (statusPLAYER.chara7, Gold.winchestungu));
+		Assert.InRange(UnityIklan.randoms, 1, 39);
 
 		UnityIklan.randoms = 36;
 		rewards.REWARDCHEST();
