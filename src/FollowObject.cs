@@ -17,7 +17,7 @@ public class FollowObject : MonoBehaviour
     {
         // Target keeps the player's x but y is multiplied by zero, so the camera only tracks
         // sideways on the y = 0 line.
-        wayPointPos = (Vector2)new Vector2(wayPoint.transform.position.x, wayPoint.transform.position.y * 0);
+        wayPointPos = new Vector2(wayPoint.transform.position.x, wayPoint.transform.position.y * 0);
         transform.position = Vector2.MoveTowards(transform.position, wayPointPos, speed * Time.deltaTime);
 
         // Distance is measured to the player's real position, including y; the object moves at 5

@@ -92,7 +92,6 @@ public class SaveLevel : MonoBehaviour {
 				GoldPalsu.collectGOLD = 200000;
 			}
 		}else{
-			Gold.gold = Gold.gold;
 			// Replaying an earlier stage gives no gold.
 			GoldPalsu.collectGOLD = 0;
 			

@@ -57,8 +57,8 @@ public class survivalMode : MonoBehaviour {
 
 		// timer counts whole seconds; for example 125 gives minutes 2 and seconds 5, shown as
 		// "02:05".
-		minutes = (int)(timer / 60);
-		seconds = (int)(timer % 60);
+		minutes = timer / 60;
+		seconds = timer % 60;
 
 		if (bisamenang) 
 		{
